@@ -1,5 +1,4 @@
 using System;
-using Sage.UI.AppShell;
 using Xunit;
 using LOGON_STATE = Sage.UI.AppShell.SecurityLogonOnceState.LOGON_STATE;
 

@@ -1,4 +1,3 @@
-using Sage.UI.AppShell;
 using Xunit;
 
 namespace Sage.UI.AppShell.Tests
