@@ -18,8 +18,7 @@ namespace Example
             }
             string documentName = args.Length > 1 ? args[1] : null;
 
-            WindowTitleUpdateHandler beforeWindowTitleUpdate = null;
-            beforeWindowTitleUpdate += delegate(object sender, TitleUpdateEventArgs e)
+            WindowTitleUpdateHandler beforeWindowTitleUpdate = delegate(object sender, TitleUpdateEventArgs e)
             {
                 if (!string.IsNullOrEmpty(documentName))
                 {

@@ -7,10 +7,8 @@ namespace Sage.UI.AppShell.Tests
         // Raises the event the way the shell does before it shows a new title.
         private static TitleUpdateEventArgs RaiseBeforeWindowTitleUpdate(string title, WindowTitleUpdateHandler handler)
         {
-            WindowTitleUpdateHandler beforeWindowTitleUpdate = null;
-            beforeWindowTitleUpdate += handler;
             TitleUpdateEventArgs args = new TitleUpdateEventArgs(title);
-            beforeWindowTitleUpdate(null, args);
+            handler(null, args);
             return args;
         }
 
